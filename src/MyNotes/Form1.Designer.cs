@@ -29,6 +29,8 @@ namespace MyNotes
             if ((disposing && (this.components != null)))
             {
                 this.components.Dispose();
+                // Mono's NotifyIcon does not add itself to the container it is given
+                this.notifyIcon.Dispose();
             }
             base.Dispose(disposing);
         }
