@@ -45,23 +45,11 @@ namespace MyNotes
             }
         }
 
-        public Color NoteColor
-        {
-            get => noteTextBox.BackColor;
-            set => BackColor = noteTextBox.BackColor = value;
-        }
+        public Color NoteColor { get => noteTextBox.BackColor; set => BackColor = noteTextBox.BackColor = value; }
 
-        public Color PenColor
-        {
-            get => noteTextBox.ForeColor;
-            set => noteTextBox.ForeColor = value;
-        }
+        public Color PenColor { get => noteTextBox.ForeColor; set => noteTextBox.ForeColor = value; }
 
-        public Font NoteFont
-        {
-            get => noteTextBox.Font;
-            set => noteTextBox.Font = value;
-        }
+        public Font NoteFont { get => noteTextBox.Font; set => noteTextBox.Font = value; }
 
         private void noteTextBox_TextChanged(object sender, EventArgs e)
         {

@@ -30,31 +30,27 @@ namespace MyNotes
             this.sampleLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.sampleLabel.Location = new System.Drawing.Point(12, 12);
             this.sampleLabel.Name = "sampleLabel";
-            this.sampleLabel.Size = new System.Drawing.Size(260, 60);
+            this.sampleLabel.Size = new System.Drawing.Size(237, 60);
             this.sampleLabel.Text = "My Notes";
-            this.sampleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // noteColorButton
             // 
             this.noteColorButton.Location = new System.Drawing.Point(12, 84);
             this.noteColorButton.Name = "noteColorButton";
-            this.noteColorButton.Size = new System.Drawing.Size(84, 23);
             this.noteColorButton.Text = "Note Color...";
             this.noteColorButton.Click += new System.EventHandler(this.noteColorButton_Click);
             // 
             // penColorButton
             // 
-            this.penColorButton.Location = new System.Drawing.Point(100, 84);
+            this.penColorButton.Location = new System.Drawing.Point(93, 84);
             this.penColorButton.Name = "penColorButton";
-            this.penColorButton.Size = new System.Drawing.Size(84, 23);
             this.penColorButton.Text = "Pen Color...";
             this.penColorButton.Click += new System.EventHandler(this.penColorButton_Click);
             // 
             // fontButton
             // 
-            this.fontButton.Location = new System.Drawing.Point(188, 84);
+            this.fontButton.Location = new System.Drawing.Point(174, 84);
             this.fontButton.Name = "fontButton";
-            this.fontButton.Size = new System.Drawing.Size(84, 23);
             this.fontButton.Text = "Font...";
             this.fontButton.Click += new System.EventHandler(this.fontButton_Click);
             // 
@@ -63,32 +59,27 @@ namespace MyNotes
             this.defaultsButton.DialogResult = System.Windows.Forms.DialogResult.Ignore;
             this.defaultsButton.Location = new System.Drawing.Point(12, 126);
             this.defaultsButton.Name = "defaultsButton";
-            this.defaultsButton.Size = new System.Drawing.Size(75, 23);
             this.defaultsButton.Text = "Defaults";
             // 
             // okButton
             // 
             this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.okButton.Location = new System.Drawing.Point(116, 126);
+            this.okButton.Location = new System.Drawing.Point(93, 126);
             this.okButton.Name = "okButton";
-            this.okButton.Size = new System.Drawing.Size(75, 23);
             this.okButton.Text = "OK";
             // 
             // cancelButton
             // 
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cancelButton.Location = new System.Drawing.Point(197, 126);
+            this.cancelButton.Location = new System.Drawing.Point(174, 126);
             this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(75, 23);
             this.cancelButton.Text = "Cancel";
             // 
             // SettingsForm
             // 
-            this.AcceptButton = this.okButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(284, 161);
+            this.ClientSize = new System.Drawing.Size(261, 161);
             this.Controls.Add(this.sampleLabel);
             this.Controls.Add(this.noteColorButton);
             this.Controls.Add(this.penColorButton);
@@ -97,10 +88,7 @@ namespace MyNotes
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.cancelButton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "SettingsForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Settings";
             this.ResumeLayout(false);
 

@@ -11,23 +11,11 @@ namespace MyNotes
             InitializeComponent();
         }
 
-        public Color NoteColor
-        {
-            get => sampleLabel.BackColor;
-            set => sampleLabel.BackColor = value;
-        }
+        public Color NoteColor { get => sampleLabel.BackColor; set => sampleLabel.BackColor = value; }
 
-        public Color PenColor
-        {
-            get => sampleLabel.ForeColor;
-            set => sampleLabel.ForeColor = value;
-        }
+        public Color PenColor { get => sampleLabel.ForeColor; set => sampleLabel.ForeColor = value; }
 
-        public Font NoteFont
-        {
-            get => sampleLabel.Font;
-            set => sampleLabel.Font = value;
-        }
+        public Font NoteFont { get => sampleLabel.Font; set => sampleLabel.Font = value; }
 
         private Color pickColor(Color color)
         {
