@@ -14,7 +14,7 @@ namespace MyNotes
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newNoteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem noteFormToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private Data.NotesDataSet notesDataSet;
         private Data.NotesDataSetTableAdapters.NoteTableAdapter noteTableAdapter;
@@ -45,7 +45,7 @@ namespace MyNotes
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.noteFormToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newNoteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -69,7 +69,7 @@ namespace MyNotes
             // contextMenuStrip
             // 
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.noteFormToolStripMenuItem,
+            this.aboutToolStripMenuItem,
             this.showHiddenNotesToolStripMenuItem,
             this.newNoteToolStripMenuItem,
             this.settingsToolStripMenuItem,
@@ -78,17 +78,17 @@ namespace MyNotes
             this.contextMenuStrip.Name = "contextMenuStrip";
             this.contextMenuStrip.Size = new System.Drawing.Size(179, 142);
             // 
-            // noteFormToolStripMenuItem
+            // aboutToolStripMenuItem
             // 
-            this.noteFormToolStripMenuItem.BackColor = System.Drawing.Color.RoyalBlue;
-            this.noteFormToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.noteFormToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
-            this.noteFormToolStripMenuItem.Image = global::MyNotes.Properties.Resources.Favorites;
-            this.noteFormToolStripMenuItem.Name = "noteFormToolStripMenuItem";
-            this.noteFormToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
-            this.noteFormToolStripMenuItem.Text = "NoteForm";
-            this.noteFormToolStripMenuItem.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
-            this.noteFormToolStripMenuItem.Click += new System.EventHandler(this.noteFormToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.BackColor = System.Drawing.Color.RoyalBlue;
+            this.aboutToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.aboutToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
+            this.aboutToolStripMenuItem.Image = global::MyNotes.Properties.Resources.Favorites;
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+            this.aboutToolStripMenuItem.Text = "NoteForm";
+            this.aboutToolStripMenuItem.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // newNoteToolStripMenuItem
             // 

@@ -161,10 +161,10 @@ namespace MyNotes
             }
         }
 
-        private void noteFormToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutForm af = new AboutForm();
-            af.ShowDialog();
+            AboutForm aboutForm = new AboutForm();
+            aboutForm.ShowDialog();
         }
 
         private void showHiddenNotesToolStripMenuItem_Click(object sender, EventArgs e)

@@ -170,7 +170,7 @@ namespace MyNotes.Tests
         public void AboutShowsNameAndOkClosesIt()
         {
             string shown = null;
-            Answer<AboutForm>("noteForm", dialog =>
+            Answer<AboutForm>("about", dialog =>
             {
                 shown = Get<Label>(dialog, "versionLabel").Text;
                 Get<Button>(dialog, "okButton").PerformClick();
