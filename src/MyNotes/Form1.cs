@@ -98,7 +98,7 @@ namespace MyNotes
         {
             NoteForm newNoteForm = new NoteForm();
             int newNoteCounter = noteCollection.Add(newNoteForm);
-            ((NoteForm)noteCollection[newNoteCounter]).NoteCounter = newNoteCounter;
+            newNoteForm.NoteCounter = newNoteCounter;
 
             changeNoteFormSetting(newNoteForm);
 
