@@ -29,7 +29,7 @@ namespace MyNotes
             ((NoteForm)noteCollection[noteCounter]).Dispose();
             noteCollection[noteCounter] = null;
             noteTableAdapter.DeleteNoteByNoteId(noteId);
-            bringNoteformsToFront();
+            bringNoteFormsToFront();
         }
 
         private void NoteForm_NoteUpdate(int noteId, DateTime noteDate, string note, int noteCounter)
@@ -141,7 +141,7 @@ namespace MyNotes
             createNewNote();
         }
 
-        private void bringNoteformsToFront()
+        private void bringNoteFormsToFront()
         {
             foreach (NoteForm noteForm in noteCollection)
             {
@@ -157,7 +157,7 @@ namespace MyNotes
         {
             if (e.Button == MouseButtons.Left)
             {
-                bringNoteformsToFront();
+                bringNoteFormsToFront();
             }
         }
 
